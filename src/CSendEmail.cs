@@ -1,0 +1,52 @@
+using System;
+
+public partial class CSendEmail
+{
+    unsafe private string m_sServer;
+
+    unsafe public CSendEmail(sbyte* Server)
+    {
+        // Copies the null-terminated bytes into a managed string, so the caller's buffer need not
+        // outlive this object.
+        m_sServer = new String(Server);
+    }
+
+    unsafe public void mutilsBase64Encode ( _iobuf*  ifp ,  _iobuf*  ofp ) 
+    {
+      int c ;
+      int ocnt ;
+        ocnt = 0;
+      // Input is read three bytes at a time and each group writes four output characters; a short
+      // final group passes 2 or 1 as the count of missing bytes.
+      c = WaEvEvent.Module.getc (ifp );
+      if (c != -1) {
+      do {
+        int d = WaEvEvent.Module.getc (ifp );
+        if (d == -1) {
+              output64Chunk (c, 0, 0, 2, ofp);
+        } else {
+        int e = WaEvEvent.Module.getc (ifp );
+        if (e == -1) {
+                output64Chunk (c, d, 0, 1, ofp);
+        } else {
+                output64Chunk (c, d, e, 0, ofp);
+        }
+    }
+    ocnt += 4;
+    // A line break follows every 18 groups, so 72 output characters per line.
+    if (ocnt > 71) {
+      WaEvEvent.Module.putc(13, ofp);
+      WaEvEvent.Module.putc('\n', ofp);
+      ocnt = 0;
+    }
+    c = WaEvEvent.Module.getc (ifp );
+      }while (c != -1 );
+      // Ends a partial last line; empty input writes nothing but still flushes.
+      if (ocnt != 0) {
+        WaEvEvent.Module.putc (13 , ofp );
+        WaEvEvent.Module.putc ('\n' , ofp );
+      }
+    }
+    WaEvEvent.Module.fflush (ofp );
+    }
+}
