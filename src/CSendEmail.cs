@@ -49,4 +49,24 @@ public partial class CSendEmail
     }
     WaEvEvent.Module.fflush (ofp );
     }
+
+    private const string base64Chars = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789+/";
+
+    // Writes the four Base64 characters of the bytes c, d, e; the last pad of them (2 or 1) are '='
+    // when the input ended short.
+    unsafe private void output64Chunk ( int c, int d, int e, int pad, _iobuf* ofp )
+    {
+        WaEvEvent.Module.putc (base64Chars[c >> 2], ofp);
+        WaEvEvent.Module.putc (base64Chars[((c & 3) << 4) | (d >> 4)], ofp);
+        if (pad == 2) {
+            WaEvEvent.Module.putc ('=', ofp);
+        } else {
+            WaEvEvent.Module.putc (base64Chars[((d & 15) << 2) | (e >> 6)], ofp);
+        }
+        if (pad != 0) {
+            WaEvEvent.Module.putc ('=', ofp);
+        } else {
+            WaEvEvent.Module.putc (base64Chars[e & 63], ofp);
+        }
+    }
 }

@@ -1,3 +1,4 @@
+namespace WaEvEvent;
 internal partial class Module {
     /// <summary>
     /// Native entry points bound directly into the mixed-mode image. PreserveSig passes raw C and
@@ -13,12 +14,15 @@ internal partial class Module {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern int rand();
+    [System.Runtime.InteropServices.DllImport("msvcrt")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe int putc(int p0, _iobuf* p1);
+    [System.Runtime.InteropServices.DllImport("msvcrt")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe int fflush(_iobuf* p0);
+    [System.Runtime.InteropServices.DllImport("msvcrt")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe int getc(_iobuf* p0);
@@ -28,12 +32,14 @@ internal partial class Module {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe int unlink(sbyte* p0);
+    [System.Runtime.InteropServices.DllImport("msvcrt")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe int fclose(_iobuf* p0);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe sbyte* mktemp(sbyte* p0);
+    [System.Runtime.InteropServices.DllImport("msvcrt")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe _iobuf* fopen(sbyte* p0, sbyte* p1);
@@ -43,6 +49,7 @@ internal partial class Module {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe void* @new(uint p0);
+    [System.Runtime.InteropServices.DllImport("msvcrt")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe uint strlen(sbyte* p0);
@@ -99,9 +106,11 @@ internal partial class Module {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static extern unsafe bool FM_Text_operatorEQ(void* p0, fmx.Text* p1, fmx._fmxcpt* p2);
+    [System.Runtime.InteropServices.DllImport("FMWrapper")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe void FM_Text_Delete(void* p0, fmx._fmxcpt* p1);
+    [System.Runtime.InteropServices.DllImport("FMWrapper")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe void FM_DataVect_Delete(void* p0, fmx._fmxcpt* p1);
@@ -129,15 +138,18 @@ internal partial class Module {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe int atoi(sbyte* p0);
+    [System.Runtime.InteropServices.DllImport("msvcrt")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe void* malloc(uint p0);
+    [System.Runtime.InteropServices.DllImport("FMWrapper")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe void FM_QuadChar_Delete(void* p0, fmx._fmxcpt* p1);
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe short FM_ExprEnv_UnRegisterExternalFunction(fmx.QuadChar* p0, short p1, fmx._fmxcpt* p2);
+    [System.Runtime.InteropServices.DllImport("msvcrt")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern int isspace(int p0);
@@ -192,6 +204,7 @@ internal partial class Module {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe int FM_FixPt_AsLong(void* p0, fmx._fmxcpt* p1);
+    [System.Runtime.InteropServices.DllImport("FMWrapper")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe void FM_FixPt_Delete(void* p0, fmx._fmxcpt* p1);
@@ -222,6 +235,7 @@ internal partial class Module {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe void FM_Data_SetAsNumber(void* p0, fmx.FixPt* p1, int p2, fmx._fmxcpt* p3);
+    [System.Runtime.InteropServices.DllImport("FMWrapper")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe void FM_Data_Delete(void* p0, fmx._fmxcpt* p1);
@@ -270,6 +284,7 @@ internal partial class Module {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe short FM_DateTime_GetSec(void* p0, fmx._fmxcpt* p1);
+    [System.Runtime.InteropServices.DllImport("FMWrapper")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe void FM_DateTime_Delete(void* p0, fmx._fmxcpt* p1);
@@ -277,6 +292,7 @@ internal partial class Module {
     /// LoadStringW returns the number of characters copied, not counting the terminator, and
     /// returns 0 when no string is found.
     /// </summary>
+    [System.Runtime.InteropServices.DllImport("user32")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe int LoadStringW(HINSTANCE__* p0, uint p1, ushort* p2, int p3);
@@ -292,9 +308,11 @@ internal partial class Module {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe fmx.DateTime* FM_DateTime_Constructor1(fmx._fmxcpt* p0);
+    [System.Runtime.InteropServices.DllImport("ws2_32")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern int WSACleanup();
+    [System.Runtime.InteropServices.DllImport("ws2_32")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern int closesocket(uint p0);
@@ -305,24 +323,31 @@ internal partial class Module {
     /// recvfrom and sendto return SOCKET_ERROR (-1) on failure. WSAGetLastError then gives the
     /// reason, and it must be read before any other Winsock call.
     /// </summary>
+    [System.Runtime.InteropServices.DllImport("ws2_32")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe int recvfrom(uint p0, sbyte* p1, int p2, int p3, sockaddr* p4, int* p5);
+    [System.Runtime.InteropServices.DllImport("ws2_32")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe int sendto(uint p0, sbyte* p1, int p2, int p3, sockaddr* p4, int p5);
+    [System.Runtime.InteropServices.DllImport("ws2_32")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe int bind(uint p0, sockaddr* p1, int p2);
+    [System.Runtime.InteropServices.DllImport("ws2_32")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe int setsockopt(uint p0, int p1, int p2, sbyte* p3, int p4);
+    [System.Runtime.InteropServices.DllImport("ws2_32")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern uint socket(int p0, int p1, int p2);
+    [System.Runtime.InteropServices.DllImport("ws2_32")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern ushort htons(ushort p0);
+    [System.Runtime.InteropServices.DllImport("ws2_32")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern uint htonl(uint p0);
@@ -330,6 +355,7 @@ internal partial class Module {
     /// Every successful WSAStartup must be matched by one WSACleanup. The needWSACleanup flag
     /// tracks that pairing.
     /// </summary>
+    [System.Runtime.InteropServices.DllImport("ws2_32")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe int WSAStartup(ushort p0, WSAData* p1);
@@ -337,33 +363,33 @@ internal partial class Module {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe int BeginThread(void* p0, uint p1, void* p2);
     /// <summary>
-    /// Each Destroy helper reads the first 32 bits of the holder as the owned value and passes it
+    /// Each Destroy helper reads the holder's first, pointer-wide field as the owned value and passes it
     /// on to be released. The holder itself is not cleared, so destroying it twice passes the same
     /// value twice.
     /// </summary>
     public static unsafe void DestroyTextAutoPtr(fmx.TextAutoPtr* b) {
-        gx(*(int*)b);
+        gx(*(nint*)b);
     }
     /// <summary>
     /// Same pattern as above, for a data-vector holder.
     /// </summary>
     public static unsafe void DestroyDataVectAutoPtr(fmx.DataVectAutoPtr* b) {
-        gz(*(int*)b);
+        gz(*(nint*)b);
     }
     /// <summary>
-    /// Same 32-bit read as DestroyTextAutoPtr, for the std holder of the same text type.
+    /// Same pointer-wide read as DestroyTextAutoPtr, for the std holder of the same text type.
     /// </summary>
     public static unsafe void DestroyStdTextPtr(std.af* b) {
-        gx(*(int*)b);
+        gx(*(nint*)b);
     }
     public static unsafe void DestroyStdDataVectPtr(std.ag* b) {
-        gz(*(int*)b);
+        gz(*(nint*)b);
     }
     /// <summary>
-    /// Same 32-bit read pattern, for a quad-char holder.
+    /// Same pointer-wide read pattern, for a quad-char holder.
     /// </summary>
     public static unsafe void DestroyQuadCharAutoPtr(fmx.QuadCharAutoPtr* b) {
-        hf(*(int*)b);
+        hf(*(nint*)b);
     }
     /// <summary>
     /// Checks the licence seat count and returns 0 to allow use or 2 to refuse. A count outside
@@ -433,7 +459,7 @@ internal partial class Module {
         return s;
     }
     public static unsafe void DestroyStdQuadCharPtr(std.am* b) {
-        hf(*(int*)b);
+        hf(*(nint*)b);
     }
     /// <summary>
     /// Counts the nodes in the event list by following the link stored at byte offset 20 of each
@@ -476,13 +502,13 @@ internal partial class Module {
         }
     }
     public static unsafe void DestroyDateTimeAutoPtr(fmx.DateTimeAutoPtr* b) {
-        iv(*(int*)b);
+        iv(*(nint*)b);
     }
     public static unsafe void DestroyFixPtAutoPtr(fmx.FixPtAutoPtr* b) {
-        hp(*(int*)b);
+        hp(*(nint*)b);
     }
     public static unsafe void DestroyDataAutoPtr(fmx.DataAutoPtr* b) {
-        ia(*(int*)b);
+        ia(*(nint*)b);
     }
     /// <summary>
     /// Loads a display string from the plug-in's own string resources into a UTF-16 buffer.
@@ -502,13 +528,13 @@ internal partial class Module {
         }
     }
     public static unsafe void DestroyStdFixPtPtr(std.ar* b) {
-        hp(*(int*)b);
+        hp(*(nint*)b);
     }
     public static unsafe void DestroyStdDataPtr(std.at* b) {
-        ia(*(int*)b);
+        ia(*(nint*)b);
     }
     public static unsafe void DestroyStdDateTimePtr(std.au* b) {
-        iv(*(int*)b);
+        iv(*(nint*)b);
     }
     /// <summary>
     /// Closes sersockfd every time it is called, but calls WSACleanup at most once for each time
