@@ -17,17 +17,15 @@ int closesocket(int s)
     return close(s);
 }
 
-/* Translates Winsock's socket-level options to Linux's; Winsock's receive timeout is a DWORD of
-   milliseconds, Linux's a struct timeval. libc's setsockopt is called through its system call,
-   since this function takes its name. */
+/* Translates the Winsock socket-level options that the plug-in sets (SO_BROADCAST, SO_RCVTIMEO) to
+   Linux's; Winsock's receive timeout is a DWORD of milliseconds, Linux's a struct timeval. libc's
+   setsockopt is called through its system call, since this function takes its name. */
 int setsockopt(int s, int level, int name, const void *value, socklen_t length)
 {
     struct timeval timeout;
     if (level == 0xffff) {
         level = SOL_SOCKET;
-        if (name == 0x0004) {
-            name = SO_REUSEADDR;
-        } else if (name == 0x0020) {
+        if (name == 0x0020) {
             name = SO_BROADCAST;
         } else if (name == 0x1006) {
             unsigned int ms = *(const unsigned int *)value;
