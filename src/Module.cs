@@ -368,28 +368,28 @@ internal partial class Module {
     /// value twice.
     /// </summary>
     public static unsafe void DestroyTextAutoPtr(fmx.TextAutoPtr* b) {
-        gx(*(nint*)b);
+        DeleteText(*(nint*)b);
     }
     /// <summary>
     /// Same pattern as above, for a data-vector holder.
     /// </summary>
     public static unsafe void DestroyDataVectAutoPtr(fmx.DataVectAutoPtr* b) {
-        gz(*(nint*)b);
+        DeleteDataVect(*(nint*)b);
     }
     /// <summary>
     /// Same pointer-wide read as DestroyTextAutoPtr, for the std holder of the same text type.
     /// </summary>
-    public static unsafe void DestroyStdTextPtr(std.af* b) {
-        gx(*(nint*)b);
+    public static unsafe void DestroyStdTextPtr(std.TextPtr* b) {
+        DeleteText(*(nint*)b);
     }
-    public static unsafe void DestroyStdDataVectPtr(std.ag* b) {
-        gz(*(nint*)b);
+    public static unsafe void DestroyStdDataVectPtr(std.DataVectPtr* b) {
+        DeleteDataVect(*(nint*)b);
     }
     /// <summary>
     /// Same pointer-wide read pattern, for a quad-char holder.
     /// </summary>
     public static unsafe void DestroyQuadCharAutoPtr(fmx.QuadCharAutoPtr* b) {
-        hf(*(nint*)b);
+        DeleteQuadChar(*(nint*)b);
     }
     /// <summary>
     /// Checks the licence seat count and returns 0 to allow use or 2 to refuse. A count outside
@@ -458,8 +458,8 @@ internal partial class Module {
         }
         return s;
     }
-    public static unsafe void DestroyStdQuadCharPtr(std.am* b) {
-        hf(*(nint*)b);
+    public static unsafe void DestroyStdQuadCharPtr(std.QuadCharPtr* b) {
+        DeleteQuadChar(*(nint*)b);
     }
     /// <summary>
     /// Counts the nodes in the event list by following the link stored at byte offset 20 of each
@@ -502,13 +502,13 @@ internal partial class Module {
         }
     }
     public static unsafe void DestroyDateTimeAutoPtr(fmx.DateTimeAutoPtr* b) {
-        iv(*(nint*)b);
+        DeleteDateTime(*(nint*)b);
     }
     public static unsafe void DestroyFixPtAutoPtr(fmx.FixPtAutoPtr* b) {
-        hp(*(nint*)b);
+        DeleteFixPt(*(nint*)b);
     }
     public static unsafe void DestroyDataAutoPtr(fmx.DataAutoPtr* b) {
-        ia(*(nint*)b);
+        DeleteData(*(nint*)b);
     }
     /// <summary>
     /// Loads a display string from the plug-in's own string resources into a UTF-16 buffer.
@@ -527,14 +527,14 @@ internal partial class Module {
             LoadStringW(*(HINSTANCE__**)((nint)gFMX_ExternCallPtr + 20), whichString, @string, resultsize);
         }
     }
-    public static unsafe void DestroyStdFixPtPtr(std.ar* b) {
-        hp(*(nint*)b);
+    public static unsafe void DestroyStdFixPtPtr(std.FixPtPtr* b) {
+        DeleteFixPt(*(nint*)b);
     }
-    public static unsafe void DestroyStdDataPtr(std.at* b) {
-        ia(*(nint*)b);
+    public static unsafe void DestroyStdDataPtr(std.DataPtr* b) {
+        DeleteData(*(nint*)b);
     }
-    public static unsafe void DestroyStdDateTimePtr(std.au* b) {
-        iv(*(nint*)b);
+    public static unsafe void DestroyStdDateTimePtr(std.DateTimePtr* b) {
+        DeleteDateTime(*(nint*)b);
     }
     /// <summary>
     /// Closes sersockfd every time it is called, but calls WSACleanup at most once for each time

@@ -73,27 +73,27 @@ internal unsafe partial class Module {
 
     // Each deletes the FileMaker object that a holder owns. A holder that owns nothing (0) deletes
     // nothing, as delete does in C++.
-    static void gx(nint p) {
+    static void DeleteText(nint p) {
         fmx._fmxcpt x;
         if (p != 0) FM_Text_Delete((void*)p, &x);
     }
-    static void gz(nint p) {
+    static void DeleteDataVect(nint p) {
         fmx._fmxcpt x;
         if (p != 0) FM_DataVect_Delete((void*)p, &x);
     }
-    static void hf(nint p) {
+    static void DeleteQuadChar(nint p) {
         fmx._fmxcpt x;
         if (p != 0) FM_QuadChar_Delete((void*)p, &x);
     }
-    static void iv(nint p) {
+    static void DeleteDateTime(nint p) {
         fmx._fmxcpt x;
         if (p != 0) FM_DateTime_Delete((void*)p, &x);
     }
-    static void hp(nint p) {
+    static void DeleteFixPt(nint p) {
         fmx._fmxcpt x;
         if (p != 0) FM_FixPt_Delete((void*)p, &x);
     }
-    static void ia(nint p) {
+    static void DeleteData(nint p) {
         fmx._fmxcpt x;
         if (p != 0) FM_Data_Delete((void*)p, &x);
     }

@@ -49,13 +49,13 @@ namespace fmx
     public struct DataAutoPtr { }
 }
 
-// The std holders that the DestroyStd*Ptr helpers take: Text, DataVect, QuadChar, FixPt, Data, DateTime.
+// The std holders of FileMaker objects that the DestroyStd*Ptr helpers take.
 namespace std
 {
-    public struct af { }
-    public struct ag { }
-    public struct am { }
-    public struct ar { }
-    public struct at { }
-    public struct au { }
+    public struct TextPtr { }
+    public struct DataVectPtr { }
+    public struct QuadCharPtr { }
+    public struct FixPtPtr { }
+    public struct DataPtr { }
+    public struct DateTimePtr { }
 }
