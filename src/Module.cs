@@ -367,29 +367,29 @@ internal partial class Module {
     /// on to be released. The holder itself is not cleared, so destroying it twice passes the same
     /// value twice.
     /// </summary>
-    public static unsafe void DestroyTextAutoPtr(fmx.TextAutoPtr* b) {
-        DeleteText(*(nint*)b);
+    public static unsafe void DestroyTextAutoPtr(fmx.TextAutoPtr* holder) {
+        DeleteText(*(nint*)holder);
     }
     /// <summary>
     /// Same pattern as above, for a data-vector holder.
     /// </summary>
-    public static unsafe void DestroyDataVectAutoPtr(fmx.DataVectAutoPtr* b) {
-        DeleteDataVect(*(nint*)b);
+    public static unsafe void DestroyDataVectAutoPtr(fmx.DataVectAutoPtr* holder) {
+        DeleteDataVect(*(nint*)holder);
     }
     /// <summary>
     /// Same pointer-wide read as DestroyTextAutoPtr, for the std holder of the same text type.
     /// </summary>
-    public static unsafe void DestroyStdTextPtr(std.TextPtr* b) {
-        DeleteText(*(nint*)b);
+    public static unsafe void DestroyStdTextPtr(std.TextPtr* holder) {
+        DeleteText(*(nint*)holder);
     }
-    public static unsafe void DestroyStdDataVectPtr(std.DataVectPtr* b) {
-        DeleteDataVect(*(nint*)b);
+    public static unsafe void DestroyStdDataVectPtr(std.DataVectPtr* holder) {
+        DeleteDataVect(*(nint*)holder);
     }
     /// <summary>
     /// Same pointer-wide read pattern, for a quad-char holder.
     /// </summary>
-    public static unsafe void DestroyQuadCharAutoPtr(fmx.QuadCharAutoPtr* b) {
-        DeleteQuadChar(*(nint*)b);
+    public static unsafe void DestroyQuadCharAutoPtr(fmx.QuadCharAutoPtr* holder) {
+        DeleteQuadChar(*(nint*)holder);
     }
     /// <summary>
     /// Checks the licence seat count and returns 0 to allow use or 2 to refuse. A count outside
@@ -434,81 +434,77 @@ internal partial class Module {
         // defined only for unsigned char values and EOF.
         if (isspace((byte)(*s)) != 0) {
             do {
-                s = (sbyte*)((nint)s + 1);
+                s++;
             } while (isspace((byte)(*s)) != 0);
         }
         // Once leading whitespace is gone, the returned pointer can lie inside the caller's
         // allocation rather than at its start. Free or delete the original pointer, never the
         // returned one.
-        sbyte* b;
-        uint c = strlen(s);
+        sbyte* end;
         // For an empty or all-space string the length is 0, so this points one byte before s. The
         // next check then skips the trailing loop.
-        b = (sbyte*)((nint)s + (int)c - 1);
-        if ((nuint)(nint)b >= (nuint)(nint)s) {
-            while (isspace((byte)(*b)) != 0) {
-                *b = 0;
-                b = (sbyte*)((nint)b - 1);
+        end = s + strlen(s) - 1;
+        if (end >= s) {
+            while (isspace((byte)(*end)) != 0) {
+                *end = 0;
+                end--;
                 // Stops before walking past the first kept character. The first character is known
                 // not to be whitespace unless the string is empty, so this guards the empty case.
-                if ((nuint)(nint)b < (nuint)(nint)s) {
+                if (end < s) {
                     break;
                 }
             }
         }
         return s;
     }
-    public static unsafe void DestroyStdQuadCharPtr(std.QuadCharPtr* b) {
-        DeleteQuadChar(*(nint*)b);
+    public static unsafe void DestroyStdQuadCharPtr(std.QuadCharPtr* holder) {
+        DeleteQuadChar(*(nint*)holder);
     }
     /// <summary>
-    /// Counts the nodes in the event list by following the link stored at byte offset 20 of each
-    /// node. It returns 0 when etheader is null, and it never changes the list.
+    /// Counts the nodes in the event list by following the next link of each node. It returns 0
+    /// when etheader is null, and it never changes the list.
     /// </summary>
     public static unsafe int parse_table() {
-        Event_Table* b;
-        int c = 0;
+        Event_Table* node;
+        int count = 0;
         if (etheader != null) {
-            b = etheader;
-            if (b != null) {
+            node = etheader;
+            if (node != null) {
                 do {
-                    c = c + 1;
-                    // Offset 20 is the next-node link. This must stay in line with the layout used
-                    // by reset_allevent and any code that builds the list.
-                    b = *(Event_Table**)((nint)b + 20);
-                } while (b != null);
+                    count = count + 1;
+                    node = node->next;
+                } while (node != null);
             }
-            return c;
+            return count;
         }
         return 0;
     }
     /// <summary>
-    /// Sets the three global feature statuses and the per-event field at offset 12 of every list
-    /// node to the same value b. With an empty list, only the three globals change.
+    /// Sets the three global feature statuses and the status of every list node to the same value.
+    /// With an empty list, only the three globals change.
     /// </summary>
-    public static unsafe void reset_allevent(int b) {
-        Runscript_status = b;
-        Sendemail_status = b;
-        Openfile_status = b;
+    public static unsafe void reset_allevent(int status) {
+        Runscript_status = status;
+        Sendemail_status = status;
+        Openfile_status = status;
         if (etheader != null) {
-            Event_Table* c = etheader;
-            if (c != null) {
+            Event_Table* node = etheader;
+            if (node != null) {
                 do {
-                    *(int*)((nint)c + 12) = b;
-                    // The walk uses the same offset-20 next link as parse_table.
-                    c = *(Event_Table**)((nint)c + 20);
-                } while (c != null);
+                    node->status = status;
+                    node = node->next;
+                } while (node != null);
             }
         }
     }
-    public static unsafe void DestroyDateTimeAutoPtr(fmx.DateTimeAutoPtr* b) {
-        DeleteDateTime(*(nint*)b);
+    public static unsafe void DestroyDateTimeAutoPtr(fmx.DateTimeAutoPtr* holder) {
+        DeleteDateTime(*(nint*)holder);
     }
-    public static unsafe void DestroyFixPtAutoPtr(fmx.FixPtAutoPtr* b) {
-        DeleteFixPt(*(nint*)b);
+    public static unsafe void DestroyFixPtAutoPtr(fmx.FixPtAutoPtr* holder) {
+        DeleteFixPt(*(nint*)holder);
     }
-    public static unsafe void DestroyDataAutoPtr(fmx.DataAutoPtr* b) {
-        DeleteData(*(nint*)b);
+    public static unsafe void DestroyDataAutoPtr(fmx.DataAutoPtr* holder) {
+        DeleteData(*(nint*)holder);
     }
     /// <summary>
     /// Loads a display string from the plug-in's own string resources into a UTF-16 buffer.
@@ -527,14 +523,14 @@ internal partial class Module {
             LoadStringW(*(HINSTANCE__**)((nint)gFMX_ExternCallPtr + 20), whichString, @string, resultsize);
         }
     }
-    public static unsafe void DestroyStdFixPtPtr(std.FixPtPtr* b) {
-        DeleteFixPt(*(nint*)b);
+    public static unsafe void DestroyStdFixPtPtr(std.FixPtPtr* holder) {
+        DeleteFixPt(*(nint*)holder);
     }
-    public static unsafe void DestroyStdDataPtr(std.DataPtr* b) {
-        DeleteData(*(nint*)b);
+    public static unsafe void DestroyStdDataPtr(std.DataPtr* holder) {
+        DeleteData(*(nint*)holder);
     }
-    public static unsafe void DestroyStdDateTimePtr(std.DateTimePtr* b) {
-        DeleteDateTime(*(nint*)b);
+    public static unsafe void DestroyStdDateTimePtr(std.DateTimePtr* holder) {
+        DeleteDateTime(*(nint*)holder);
     }
     /// <summary>
     /// Closes sersockfd every time it is called, but calls WSACleanup at most once for each time
