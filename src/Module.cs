@@ -518,9 +518,9 @@ internal partial class Module {
             // The module instance handle is read from byte offset 20 of the structure that
             // gFMX_ExternCallPtr points to. This assumes that structure's layout and 32-bit
             // pointers.
-            LoadStringW(*(HINSTANCE__**)((nint)gFMX_ExternCallPtr + 20), 1u, @string, resultsize);
+            LoadStringW(gFMX_ExternCallPtr->instanceID, 1u, @string, resultsize);
         } else {
-            LoadStringW(*(HINSTANCE__**)((nint)gFMX_ExternCallPtr + 20), whichString, @string, resultsize);
+            LoadStringW(gFMX_ExternCallPtr->instanceID, whichString, @string, resultsize);
         }
     }
     public static unsafe void DestroyStdFixPtPtr(std.FixPtPtr* holder) {

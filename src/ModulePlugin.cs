@@ -14,7 +14,7 @@ internal unsafe partial class Module {
 
     /// <summary>
     /// The call block that FileMaker hands to FMExternCallProc, at the offsets of the 32-bit build.
-    /// The pointer-wide instanceID at byte 20 is read by Do_GetString; result follows it.
+    /// instanceID, the plug-in's module handle, is pointer-wide; result follows it.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
     public struct FMX_ExternCallStruct {
@@ -22,6 +22,7 @@ internal unsafe partial class Module {
         [FieldOffset(11)] public byte parm1;
         [FieldOffset(12)] public uint parm2;
         [FieldOffset(16)] public int parm3;
+        [FieldOffset(20)] public HINSTANCE__* instanceID;
         [FieldOffset(28)] public nint result;
     }
 

@@ -17,12 +17,12 @@ public unsafe class PluginTests
     {
         var pb = (Module.FMX_ExternCallStruct*)Marshal.AllocHGlobal(64);
         *pb = default;
-        *(IntPtr*)((byte*)pb + 20) = Marshal.StringToHGlobalAnsi(Beside("WaEvEvent.rc"));
+        pb->instanceID = (HINSTANCE__*)Marshal.StringToHGlobalAnsi(Beside("WaEvEvent.rc"));
         pb->whichCall = Module.kFMXT_Init;
         pb->parm1 = 1;
         Module.FMExternCallProc(pb);
         Assert.Equal(1, Module.Application_flag);
-        Assert.Equal(52, (long)pb->result);
+        Assert.Equal(Module.kCurrentExtnVersion, (long)pb->result);
 
         string GetString(byte which)
         {
