@@ -3,8 +3,7 @@ using System.Threading;
 
 namespace WaEvEvent;
 
-// The members of Module that Module.cs, Demo.cs and CSendEmail.cs use and no other file declares:
-// the entry point, the globals, the seat count's sockets and the release of FileMaker objects.
+// Module's entry point, its globals, the seat count's sockets and the release of FileMaker objects.
 internal unsafe partial class Module {
     // FileMaker's calls to the plug-in, and the interface version that Init answers.
     public const byte kFMXT_Init = 0;

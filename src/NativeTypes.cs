@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
 
-// The native types that Module's signatures name. Each is opaque unless a job reads or writes its fields.
+// The native types that Module's signatures name. Each is opaque unless the plug-in reads or writes its fields.
 public struct _iobuf { }
 public struct tm { }
 public struct exception { }
